@@ -603,7 +603,7 @@ namespace Swift_Robots_TXT_Creator
 			string endFile;
 			// recieve User Agent, Disallow Files from textbox2 into a string named MyText
 			strUserAgent = TextBox1.Text;
-			MyText = TextBox2.Text;
+			MyText = string.Join("\r\n", TextBox2.Lines);
 			// make sure there is a slash if nothing was entered
 			if (string.IsNullOrEmpty(strUserAgent))
 				strUserAgent = "*";
