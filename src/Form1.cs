@@ -607,7 +607,7 @@ namespace Swift_Robots_TXT_Creator
 			// make sure there is a slash if nothing was entered
 			if (string.IsNullOrEmpty(strUserAgent))
 				strUserAgent = "*";
-			if (string.IsNullOrEmpty(MyText))
+			if (string.IsNullOrWhiteSpace(MyText))
 				MyText = "/";
 			// to make sure it gets all of the lines of the text, added a carriage return
 			endFile = MyText + "\r\n";
@@ -633,6 +633,12 @@ namespace Swift_Robots_TXT_Creator
 				// retrieve the Disallow URL from our textarea (the one named TextBox2)
 				MyString = endFile.Substring(0, intChar);
 				MyString = Strings.Trim(MyString);
+				// skip a line of spaces, or a blank line that the replace above leaves when several stand in a row
+				if (string.IsNullOrEmpty(MyString))
+				{
+					endFile = endFile.Substring(intChar + 2);
+					continue;
+				}
 				// locate the position of a "/"
 				intSlash = MyString.IndexOf("/");
 				// if there is no slash, then add it, otherwise leave as is

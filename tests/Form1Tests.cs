@@ -36,8 +36,9 @@ namespace Swift_Robots_TXT_Creator.Tests
 		[Fact]
 		public void AddToFileWritesARuleForEachTypedLineAndEachClickAddsToTheResult()
 		{
-			// A line typed with Enter in Mono's multiline TextBox ends in "\n".
-			form.TextBox2.Text = "images\nfile.html\n/cgi-bin/";
+			// A line typed with Enter in Mono's multiline TextBox ends in "\n". Blank lines and
+			// lines of spaces give no rule.
+			form.TextBox2.Text = "images\n\n\nfile.html\n   \n/cgi-bin/";
 			form.Button1.PerformClick();
 			const string first = "User-agent: *\r\nDisallow: /images/\r\nDisallow: /file.html\r\nDisallow: /cgi-bin/\r\n";
 			Assert.Equal(first, form.TextBox4.Text);
@@ -55,6 +56,11 @@ namespace Swift_Robots_TXT_Creator.Tests
 			form.TextBox2.Text = "";
 			form.Button1.PerformClick();
 			Assert.Equal("User-agent: *\r\nDisallow: /\r\n", form.TextBox4.Text);
+
+			// A list of blank lines and spaces holds nothing either.
+			form.TextBox2.Text = "  \n\n";
+			form.Button1.PerformClick();
+			Assert.Equal("User-agent: *\r\nDisallow: /\r\nUser-agent: *\r\nDisallow: /\r\n", form.TextBox4.Text);
 		}
 
 		[Fact]
