@@ -603,7 +603,8 @@ namespace Swift_Robots_TXT_Creator
 			string endFile;
 			// recieve User Agent, Disallow Files from textbox2 into a string named MyText
 			strUserAgent = TextBox1.Text;
-			MyText = string.Join("\r\n", TextBox2.Lines);
+			// blank lines and lines of spaces give no rule
+			MyText = string.Join("\r\n", TextBox2.Lines.Where(line => Strings.Trim(line) != ""));
 			// make sure there is a slash if nothing was entered
 			if (string.IsNullOrEmpty(strUserAgent))
 				strUserAgent = "*";
@@ -633,12 +634,6 @@ namespace Swift_Robots_TXT_Creator
 				// retrieve the Disallow URL from our textarea (the one named TextBox2)
 				MyString = endFile.Substring(0, intChar);
 				MyString = Strings.Trim(MyString);
-				// skip a line of spaces, or a blank line that the replace above leaves when several stand in a row
-				if (string.IsNullOrEmpty(MyString))
-				{
-					endFile = endFile.Substring(intChar + 2);
-					continue;
-				}
 				// locate the position of a "/"
 				intSlash = MyString.IndexOf("/");
 				// if there is no slash, then add it, otherwise leave as is
