@@ -7,7 +7,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace Swift_Robots_TXT_Creator
 {
@@ -72,7 +71,7 @@ namespace Swift_Robots_TXT_Creator
 			// 
 			// Button3
 			// 
-			Button3.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+			Button3.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			Button3.Location = new Point(11, 607);
 			Button3.Name = "Button3";
 			Button3.Size = new Size(433, 51);
@@ -82,7 +81,7 @@ namespace Swift_Robots_TXT_Creator
 			// 
 			// ComboBox1
 			// 
-			ComboBox1.Font = new Font("Tahoma", 12f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+			ComboBox1.Font = new Font("Tahoma", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			ComboBox1.FormattingEnabled = true;
 			ComboBox1.Items.AddRange(new object[] { "ALL USER AGENTS", "", "Googlebot", "Googlebot-News", "Googlebot-Image", "Googlebot-Image", "Googlebot-Video", "Googlebot-Mobile", "Mediapartners-Google", "AdsBot-Google", "", "Bingbot", "MSNBot", "mSNBot-Media", "AdldxBot", "BingPreview", "", "Yahoo! Slurp", "", "teoma_agent1" });
 			ComboBox1.Location = new Point(129, 47);
@@ -94,7 +93,7 @@ namespace Swift_Robots_TXT_Creator
 			// 
 			Label2.AutoSize = true;
 			Label2.BackColor = Color.Transparent;
-			Label2.Font = new Font("Microsoft Sans Serif", 14f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+			Label2.Font = new Font("Microsoft Sans Serif", 14f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			Label2.Location = new Point(8, 47);
 			Label2.Name = "Label2";
 			Label2.Size = new Size(120, 24);
@@ -105,7 +104,7 @@ namespace Swift_Robots_TXT_Creator
 			// 
 			Label1.AutoSize = true;
 			Label1.BackColor = Color.Transparent;
-			Label1.Font = new Font("Segoe Print", 21.75f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+			Label1.Font = new Font("Segoe Print", 21.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			Label1.Location = new Point(3, -4);
 			Label1.Name = "Label1";
 			Label1.Size = new Size(463, 51);
@@ -114,7 +113,7 @@ namespace Swift_Robots_TXT_Creator
 			// 
 			// Button1
 			// 
-			Button1.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+			Button1.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			Button1.Location = new Point(104, 232);
 			Button1.Name = "Button1";
 			Button1.Size = new Size(129, 34);
@@ -124,7 +123,7 @@ namespace Swift_Robots_TXT_Creator
 			// 
 			// TextBox1
 			// 
-			TextBox1.Font = new Font("Tahoma", 12f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+			TextBox1.Font = new Font("Tahoma", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			TextBox1.Location = new Point(372, 47);
 			TextBox1.Name = "TextBox1";
 			TextBox1.Size = new Size(510, 27);
@@ -132,7 +131,7 @@ namespace Swift_Robots_TXT_Creator
 			// 
 			// TextBox2
 			// 
-			TextBox2.Font = new Font("Courier New", 14.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+			TextBox2.Font = new Font("Courier New", 14.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			TextBox2.Location = new Point(11, 116);
 			TextBox2.Multiline = true;
 			TextBox2.Name = "TextBox2";
@@ -144,7 +143,7 @@ namespace Swift_Robots_TXT_Creator
 			// 
 			Label4.AutoSize = true;
 			Label4.BackColor = Color.Transparent;
-			Label4.Font = new Font("Microsoft Sans Serif", 14f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+			Label4.Font = new Font("Microsoft Sans Serif", 14f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			Label4.Location = new Point(8, 89);
 			Label4.Name = "Label4";
 			Label4.Size = new Size(326, 24);
@@ -153,7 +152,7 @@ namespace Swift_Robots_TXT_Creator
 			// 
 			// TextBox4
 			// 
-			TextBox4.Font = new Font("Courier New", 15.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+			TextBox4.Font = new Font("Courier New", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			TextBox4.Location = new Point(12, 272);
 			TextBox4.Multiline = true;
 			TextBox4.Name = "TextBox4";
@@ -172,7 +171,7 @@ namespace Swift_Robots_TXT_Creator
 			// 
 			// Button2
 			// 
-			Button2.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+			Button2.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			Button2.Location = new Point(239, 232);
 			Button2.Name = "Button2";
 			Button2.Size = new Size(186, 34);
@@ -184,7 +183,7 @@ namespace Swift_Robots_TXT_Creator
 			// 
 			Label3.AutoSize = true;
 			Label3.BackColor = Color.Transparent;
-			Label3.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+			Label3.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			Label3.Location = new Point(340, 92);
 			Label3.Name = "Label3";
 			Label3.Size = new Size(526, 20);
@@ -195,7 +194,7 @@ namespace Swift_Robots_TXT_Creator
 			// 
 			LinkLabel1.AutoSize = true;
 			LinkLabel1.BackColor = Color.Transparent;
-			LinkLabel1.Font = new Font("Segoe Print", 18f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+			LinkLabel1.Font = new Font("Segoe Print", 18f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			LinkLabel1.Location = new Point(476, 611);
 			LinkLabel1.Name = "LinkLabel1";
 			LinkLabel1.Size = new Size(378, 43);
@@ -207,7 +206,7 @@ namespace Swift_Robots_TXT_Creator
 			// 
 			Label5.AutoSize = true;
 			Label5.BackColor = Color.Transparent;
-			Label5.Font = new Font("Microsoft Sans Serif", 14f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+			Label5.Font = new Font("Microsoft Sans Serif", 14f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			Label5.Location = new Point(12, 580);
 			Label5.Name = "Label5";
 			Label5.Size = new Size(791, 24);
@@ -216,7 +215,7 @@ namespace Swift_Robots_TXT_Creator
 			// 
 			// Button4
 			// 
-			Button4.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+			Button4.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			Button4.Location = new Point(431, 232);
 			Button4.Name = "Button4";
 			Button4.Size = new Size(128, 34);
