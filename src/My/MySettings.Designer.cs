@@ -4,7 +4,6 @@ using System.Configuration;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace Swift_Robots_TXT_Creator.My
 {
@@ -37,14 +36,11 @@ namespace Swift_Robots_TXT_Creator.My
 
 				if (!addedHandler)
 				{
-					var tempLock = addedHandlerLockObject;
-					ObjectFlowControl.CheckForSyncLockOnValueType(tempLock);
-					lock (tempLock)
+					lock (addedHandlerLockObject)
 					{
 						if (!addedHandler)
 						{
-							var tempHandler = new Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(AutoSaveSettings);
-							global::Swift_Robots_TXT_Creator.My.MyProject.Application.Shutdown += tempHandler;
+							global::Swift_Robots_TXT_Creator.My.MyProject.Application.Shutdown += AutoSaveSettings;
 							addedHandler = true;
 						}
 					}
