@@ -628,7 +628,7 @@ namespace Swift_Robots_TXT_Creator
 				intChar = endFile.IndexOf("\r\n");
 				if (intChar == -1)
 				{
-					break; // Exit While
+					break;
 				}
 				// retrieve the Disallow URL from our textarea (the one named TextBox2)
 				MyString = endFile.Substring(0, intChar);
